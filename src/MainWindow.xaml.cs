@@ -9,7 +9,7 @@ namespace SoNgayTrongThang
     /// </summary>
     public partial class MainWindow : Window
     {
-        bool isCheck(int nam)
+        bool IsLeapYear(int nam)
         {
             // Gregorian rule: 2024 and 2000 are leap, 1900 is not. && binds tighter than ||.
             return nam % 4 == 0 && nam % 100 != 0 || nam % 400 == 0;
@@ -38,7 +38,7 @@ namespace SoNgayTrongThang
                 case 11:
                     return 30;
                 case 2:
-                    if (isCheck(nam )){
+                    if (IsLeapYear(nam)){
                         return 29;
                     }
                     else
