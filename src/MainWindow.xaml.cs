@@ -20,7 +20,7 @@ namespace SoNgayTrongThang
         /// Returns 0 for any month outside 1..12; the click handler treats 0 as the invalid-month
         /// signal.
         /// </summary>
-        int fun(int thang, int nam)
+        int DaysInMonth(int thang, int nam)
         {
             switch (thang)
             {
@@ -69,7 +69,7 @@ namespace SoNgayTrongThang
                 if (txtNam.Text.Length > 0){
                     nam = int.Parse(txtNam.Text);
                 }
-                int songaytrongthang = fun(thang, nam);
+                int songaytrongthang = DaysInMonth(thang, nam);
                 if (songaytrongthang == 0){
                     txtKetQua.Text = "Số tháng nhập không hợp lệ";
                 }

@@ -1,7 +1,7 @@
 namespace SoNgayTrongThang;
 
 /// <summary>
-/// Holds a month and a year, both starting at 0, which fun treats as an invalid month.
+/// Holds a month and a year, both starting at 0, which DaysInMonth treats as an invalid month.
 /// </summary>
 public class MyDataSource
 {
